@@ -11,6 +11,9 @@ namespace Example
     /// </summary>
     public static class Program
     {
+        /// <summary>
+        /// Builds one model, prints its XML and then each working time read back from that XML.
+        /// </summary>
         public static void Main()
         {
             var model = new WorkingTimeModelLink
