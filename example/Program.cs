@@ -32,8 +32,8 @@ namespace Example
                                 DayOfWeek = DayOfWeek.Monday,
                                 WorkingTimes = new[]
                                 {
-                                    new WorkingTime { From = new DateTime(2026, 1, 5, 8, 0, 0), To = new TimeSpan(12, 0, 0) },
-                                    new WorkingTime { From = new DateTime(2026, 1, 5, 13, 0, 0), To = new TimeSpan(17, 0, 0) }
+                                    new WorkingTime { From = new DateTime(2026, 1, 5, 8, 0, 0), To = new DateTime(2026, 1, 5, 12, 0, 0) },
+                                    new WorkingTime { From = new DateTime(2026, 1, 5, 13, 0, 0), To = new DateTime(2026, 1, 5, 17, 0, 0) }
                                 }
                             },
                             new DayOfWeekWorkingTimes
@@ -41,8 +41,8 @@ namespace Example
                                 DayOfWeek = DayOfWeek.Friday,
                                 WorkingTimes = new[]
                                 {
-                                    new WorkingTime { From = new DateTime(2026, 1, 9, 7, 30, 0), To = new TimeSpan(11, 30, 0) },
-                                    new WorkingTime { From = new DateTime(2026, 1, 9, 12, 0, 0), To = new TimeSpan(14, 0, 0) }
+                                    new WorkingTime { From = new DateTime(2026, 1, 9, 7, 30, 0), To = new DateTime(2026, 1, 9, 11, 30, 0) },
+                                    new WorkingTime { From = new DateTime(2026, 1, 9, 12, 0, 0), To = new DateTime(2026, 1, 9, 14, 0, 0) }
                                 }
                             }
                         }
@@ -62,7 +62,7 @@ namespace Example
             foreach (var week in read.WeeksOfWorkingTimeModel)
                 foreach (var day in week.DailyWorkingTimes)
                     foreach (var time in day.WorkingTimes)
-                        Console.WriteLine($"week {week.Week}, {day.DayOfWeek}: {time.From:yyyy-MM-dd HH:mm} to {time.To:hh\\:mm}");
+                        Console.WriteLine($"week {week.Week}, {day.DayOfWeek}: {time.From:yyyy-MM-dd HH:mm} to {time.To:HH:mm}");
         }
     }
 }

@@ -39,7 +39,7 @@ namespace SYRATO.Jps2Access.Contracts.DataContracts
         /// End Datum of Missing Time
         /// </summary>
         [DataMember(Order = 2)]
-        public TimeSpan To { get; set; }
+        public DateTime To { get; set; }
 
         /// <summary>
         /// If True, Whole day ist off

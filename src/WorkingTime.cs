@@ -40,7 +40,7 @@ namespace SYRATO.Jps2Access.Contracts.DataContracts
         /// End of Working Time
         /// </summary>
         [DataMember(Order = 2)]
-        public TimeSpan To { get; set; }
+        public DateTime To { get; set; }
     }
     #endregion "Public Classes"
 }

@@ -41,8 +41,8 @@ namespace Contracts.Tests
                         DayOfWeek = day,
                         WorkingTimes = new[]
                         {
-                            new WorkingTime { From = new DateTime(2026, 3, week, 8, 0, 0), To = new TimeSpan(12, (int)day, 0) },
-                            new WorkingTime { From = new DateTime(2026, 3, week, 13, 0, 0), To = new TimeSpan(17, week, 0) }
+                            new WorkingTime { From = new DateTime(2026, 3, week, 8, 0, 0), To = new DateTime(2026, 3, week, 12, (int)day, 0) },
+                            new WorkingTime { From = new DateTime(2026, 3, week, 22, 0, 0), To = new DateTime(2026, 3, week + 1, 6, week, 0) }
                         }
                     }).ToList()
                 }).ToList()
@@ -84,7 +84,7 @@ namespace Contracts.Tests
                 CompanyId = 5,
                 RessourceId = 7,
                 From = new DateTime(2026, 12, 24),
-                To = new TimeSpan(23, 59, 0),
+                To = new DateTime(2027, 1, 2, 23, 59, 0),
                 WholeDay = true,
                 MissingTimeType = MissingTimeType.Holiday
             };
