@@ -151,20 +151,20 @@ namespace SYRATO.Jps2Access.Contracts.DataContracts.VxsDb
             // All flags start false and all counters at zero, so splitting is off and WjGrSplitMax
             // of zero means no upper limit on a fresh group. The description and the process
             // import strings stay null.
-            this.WjGrCompanyId = ((int)(0));
-            this.WjGrGroupId = ((int)(0));
+            this.WjGrCompanyId = 0;
+            this.WjGrGroupId = 0;
             this.CreateBy = "";
             this.ChangeBy = "";
-            this.RecordId = ((int)(0));
+            this.RecordId = 0;
             this.WjGrSplitIndividual = false;
             this.WjGrSplitActive = false;
-            this.WjGrSplitMin = ((int)(0));
-            this.WjGrSplitMax = ((int)(0));
-            this.WjGrSplitGreaterThen = ((int)(0));
+            this.WjGrSplitMin = 0;
+            this.WjGrSplitMax = 0;
+            this.WjGrSplitGreaterThen = 0;
             this.WjGrIsProcessStep = false;
-            this.WjGrPsPriority = ((int)(0));
-            this.WjGrQualityQuery = ((int)(0));
-            this.WjGrType = ((int)(0));
+            this.WjGrPsPriority = 0;
+            this.WjGrQualityQuery = 0;
+            this.WjGrType = 0;
             this.WjGrWebAccessActive = false;
         }
     }

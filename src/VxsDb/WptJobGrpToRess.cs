@@ -72,13 +72,13 @@ namespace SYRATO.Jps2Access.Contracts.DataContracts.VxsDb
         {
             // Ids start at zero and the user names at empty strings rather than null; the nullable
             // timestamps stay null until set.
-            this.WjReCompanyId = ((int)(0));
-            this.WjReJGrGroupId = ((int)(0));
-            this.WjReRessourceId = ((int)(0));
-            this.WjReOrder = ((int)(0));
+            this.WjReCompanyId = 0;
+            this.WjReJGrGroupId = 0;
+            this.WjReRessourceId = 0;
+            this.WjReOrder = 0;
             this.CreateBy = "";
             this.ChangeBy = "";
-            this.RecordId = ((int)(0));
+            this.RecordId = 0;
         }
     }
 }

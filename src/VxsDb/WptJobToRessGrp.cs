@@ -77,14 +77,14 @@ namespace SYRATO.Jps2Access.Contracts.DataContracts.VxsDb
         public WptJobToRessGrp()
         {
             // With WJtRType at zero a new link has neither of the two documented reinsert types.
-            this.WJtRCompanyId = ((int)(0));
-            this.WJtRRessGrpId = ((int)(0));
-            this.WJtRJobGrpId = ((int)(0));
-            this.WJtROrder = ((int)(0));
+            this.WJtRCompanyId = 0;
+            this.WJtRRessGrpId = 0;
+            this.WJtRJobGrpId = 0;
+            this.WJtROrder = 0;
             this.CreateBy = "";
             this.ChangeBy = "";
-            this.RecordId = ((int)(0));
-            this.WJtRType = ((int)(0));
+            this.RecordId = 0;
+            this.WJtRType = 0;
         }
     }
 }

@@ -117,17 +117,17 @@ namespace SYRATO.Jps2Access.Contracts.DataContracts.VxsDb
         {
             // Description, day and times are left null, so a new entry has no date until one is
             // set; only the ints, the flag and the user names get defaults.
-            this.WMiTCompanyId = ((int)(0));
-            this.WMiTRessourceId = ((int)(0));
-            this.WMiTType = ((int)(0));
+            this.WMiTCompanyId = 0;
+            this.WMiTRessourceId = 0;
+            this.WMiTType = 0;
             this.WMiTWholeDay = false;
-            this.WMiTReff = ((int)(0));
+            this.WMiTReff = 0;
             this.CreateBy = "";
             this.ChangeBy = "";
-            this.RecordId = ((int)(0));
-            this.WMiTImportId = ((int)(0));
-            this.WMiTStandIn = ((int)(0));
-            this.WMiTStandInType = ((int)(0));
+            this.RecordId = 0;
+            this.WMiTImportId = 0;
+            this.WMiTStandIn = 0;
+            this.WMiTStandInType = 0;
         }
     }
 }

@@ -108,16 +108,16 @@ namespace SYRATO.Jps2Access.Contracts.DataContracts.VxsDb
         {
             // Both planned time values start at zero instead of null, so a fresh instance reads as
             // zero hours planned, not as unknown. Start and end dates stay null.
-            this.WRaJCompanyId = ((int)(0));
-            this.WRaJRessourceId = ((int)(0));
-            this.WRaJProjectId = ((int)(0));
-            this.WRaJJobId = ((int)(0));
+            this.WRaJCompanyId = 0;
+            this.WRaJRessourceId = 0;
+            this.WRaJProjectId = 0;
+            this.WRaJJobId = 0;
             this.WRaJTime = 0;
-            this.WRaJDone = ((int)(0));
-            this.WRaJType = ((int)(0));
+            this.WRaJDone = 0;
+            this.WRaJType = 0;
             this.CreateBy = "";
             this.ChangeBy = "";
-            this.RecordId = ((int)(0));
+            this.RecordId = 0;
             this.WRaJTime2 = 0;
         }
     }

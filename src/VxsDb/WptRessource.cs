@@ -242,27 +242,27 @@ namespace SYRATO.Jps2Access.Contracts.DataContracts.VxsDb
             // Ints default to zero, bools to false, and WResEfficiency to zero, so a new resource
             // has zero efficiency until set. Description, external reference, availability dates,
             // the Chronos fields and identification strings remain null.
-            this.WResCompanyId = ((int)(0));
-            this.WResRessourceId = ((int)(0));
-            this.WResRessorceGroup = ((int)(0));
-            this.WResWorkingTimeModell = ((int)(0));
+            this.WResCompanyId = 0;
+            this.WResRessourceId = 0;
+            this.WResRessorceGroup = 0;
+            this.WResWorkingTimeModell = 0;
             this.WResDisabled = false;
-            this.WResLink2Staff = ((int)(0));
+            this.WResLink2Staff = 0;
             this.CreateBy = "";
             this.ChangeBy = "";
-            this.RecordId = ((int)(0));
-            this.WResImportId = ((int)(0));
-            this.WResBufferBefore = ((int)(0));
-            this.WResBufferAfter = ((int)(0));
+            this.RecordId = 0;
+            this.WResImportId = 0;
+            this.WResBufferBefore = 0;
+            this.WResBufferAfter = 0;
             this.WResIsExtern = false;
-            this.WResLink2AdressId = ((int)(0));
-            this.WResLink2ContactId = ((int)(0));
-            this.WResLink2Car = ((int)(0));
+            this.WResLink2AdressId = 0;
+            this.WResLink2ContactId = 0;
+            this.WResLink2Car = 0;
             this.WResEfficiency = 0;
-            this.WResTimeControlId = ((int)(0));
-            this.WResIdentOnDialog = ((int)(0));
+            this.WResTimeControlId = 0;
+            this.WResIdentOnDialog = 0;
             this.WResSparePartsResponsible = false;
-            this.WResCarGroupId = ((int)(0));
+            this.WResCarGroupId = 0;
             this.WResWebAccessDisabled = false;
         }
     }
